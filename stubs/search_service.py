@@ -7,8 +7,10 @@ catalog.json beside it, on 127.0.0.1.
 """
 import json
 import os
+import itertools
 import re
 import sys
+import threading
 import xml.etree.ElementTree as ET
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from xml.sax.saxutils import escape
@@ -33,12 +35,29 @@ TYPES = {name: [(f.split(":") + ["string"])[:2] for f in fields.split()] for nam
     "FeaturedProduct": "Asin Comment",
     "ThirdPartyProductDetails": "ExchangeId SellerId OfferingPrice",
     "ProductLine": "Mode ProductInfo:ProductInfo",
+    "ListingProductDetails": "ExchangeId ExchangeAsin ExchangeTitle ExchangePrice ExchangeSellerId",
+    "MarketplaceSearch": "MarketplaceSearchDetails:MarketplaceSearchDetails[]",
+    "MarketplaceSearchDetails": "ExchangeId ExchangeTitle ExchangePrice",
+    "SellerSearch": "SellerSearchDetails:SellerSearchDetails[]",
+    "SellerSearchDetails": "ExchangeId ExchangeTitle ExchangePrice",
+    "SellerProfile": "SellerProfileDetails:SellerProfileDetails[]",
+    "SellerProfileDetails": "SellerNickname OverallFeedbackRating NumberOfFeedback Feedback:Feedback[]",
+    "Feedback": "FeedbackRating FeedbackComments",
+    "ShoppingCart": "CartId Items:Item[]",
+    "Item": "ItemId Asin ProductName Quantity OurPrice",
+    "GetTransactionDetailsResponse": "ShortSummaries:ShortSummary[]",
+    "ShortSummary": "OrderId SellerId Total OrderItems:OrderItem[] Packages:Package[]",
+    "OrderItem": "Asin Quantity Price",
+    "Package": "TrackingNumber CarrierName",
 }.items()}
 
 with open(os.path.join(os.path.dirname(os.path.abspath(__file__)), "catalog.json")) as f:
     CATALOG = json.load(f)
 PRODUCTS = CATALOG["products"]
 BY_ASIN = {p["Asin"]: p for p in PRODUCTS}
+CARTS = {}
+CART_LOCK = threading.Lock()
+NEXT_ID = itertools.count(1)
 
 
 class Fault(Exception):
@@ -78,7 +97,7 @@ def encode(name, typ, value):
 
 def need(req, field):
     value = (req or {}).get(field) or ""
-    if not value.strip():
+    if not "".join(value).strip():  # a string, or an array of strings
         raise Fault("%s is empty" % field)
     return value
 
@@ -169,6 +188,76 @@ def blended_search(req):
     return lines
 
 
+def known(table, key, field):
+    if key not in table:
+        raise Fault("unknown %s" % field)
+    return table[key]
+
+
+def exchange_search(req):
+    listings = {l["ExchangeId"]: l for l in CATALOG["listings"]}
+    return known(listings, need(req, "exchange_id"), "exchange_id")
+
+
+def marketplace_search(req):
+    words = need(req, "marketplace_search").lower()
+    return {"MarketplaceSearchDetails": [l for l in CATALOG["listings"] if words in l["ExchangeTitle"].lower()]}
+
+
+def seller_search(req):
+    seller = need(req, "seller_id")
+    known(CATALOG["sellers"], seller, "seller_id")
+    return {"SellerSearchDetails": [l for l in CATALOG["listings"] if l["ExchangeSellerId"] == seller]}
+
+
+def seller_profile_search(req):
+    seller = known(CATALOG["sellers"], need(req, "seller_id"), "seller_id")
+    return {"SellerProfileDetails": [dict(seller, NumberOfFeedback=str(len(seller["Feedback"])))]}
+
+
+def cart_call(change):
+    """A cart operation: change(cart, req) runs on the request's cart, and the cart is answered."""
+    def answer(req):
+        with CART_LOCK:
+            cart = known(CARTS, need(req, "CartId"), "CartId")
+            change(cart, req)
+            return cart
+    return answer
+
+
+def add_items(req):
+    with CART_LOCK:
+        cart_id = req.get("CartId") or ""
+        cart = known(CARTS, cart_id, "CartId") if cart_id else {"CartId": str(next(NEXT_ID)), "Items": []}
+        adds = [(known(BY_ASIN, add.get("Asin"), "Asin"), add) for add in req.get("Items") or []]
+        for product, add in adds:
+            item = next((i for i in cart["Items"] if i["Asin"] == product["Asin"]), None)
+            if item is None:
+                item = {"ItemId": str(next(NEXT_ID)), "Asin": product["Asin"], "ProductName": product["ProductName"],
+                        "Quantity": "0", "OurPrice": product["OurPrice"]}
+                cart["Items"].append(item)
+            item["Quantity"] = str(int(item["Quantity"]) + int(add.get("Quantity")))
+        CARTS[cart["CartId"]] = cart
+        return cart
+
+
+def modify_items(cart, req):
+    for change in req.get("Items") or []:
+        for item in cart["Items"]:
+            if item["ItemId"] == change.get("ItemId"):
+                item["Quantity"] = str(int(change.get("Quantity")))
+    cart["Items"] = [i for i in cart["Items"] if i["Quantity"] != "0"]
+
+
+def remove_items(cart, req):
+    cart["Items"] = [i for i in cart["Items"] if i["ItemId"] not in (req.get("Items") or [])]
+
+
+def transaction_details(req):
+    wanted = need(req, "OrderIds")
+    return {"ShortSummaries": [o for o in CATALOG["orders"] if o["OrderId"] in wanted]}
+
+
 # Each operation: its handler, and the name and type of its reply element.
 OPERATIONS = {op: (lambda req, op=op: search(op, req), "return", "ProductInfo") for op in SEARCHES}
 OPERATIONS.update({
@@ -177,6 +266,16 @@ OPERATIONS.update({
     "ListManiaSearchRequest": (list_search("listmania", "lm_id"), "return", "ProductInfo"),
     "WishlistSearchRequest": (list_search("wishlists", "wishlist_id"), "return", "ProductInfo"),
     "BlendedSearchRequest": (blended_search, "return", "ProductLine[]"),
+    "ExchangeSearchRequest": (exchange_search, "return", "ListingProductDetails"),
+    "MarketplaceSearchRequest": (marketplace_search, "return", "MarketplaceSearch"),
+    "SellerSearchRequest": (seller_search, "return", "SellerSearch"),
+    "SellerProfileSearchRequest": (seller_profile_search, "return", "SellerProfile"),
+    "AddShoppingCartItemsRequest": (add_items, "ShoppingCart", "ShoppingCart"),
+    "GetShoppingCartRequest": (cart_call(lambda cart, req: None), "ShoppingCart", "ShoppingCart"),
+    "ModifyShoppingCartItemsRequest": (cart_call(modify_items), "ShoppingCart", "ShoppingCart"),
+    "RemoveShoppingCartItemsRequest": (cart_call(remove_items), "ShoppingCart", "ShoppingCart"),
+    "ClearShoppingCartRequest": (cart_call(lambda cart, req: cart["Items"].clear()), "ShoppingCart", "ShoppingCart"),
+    "GetTransactionDetailsRequest": (transaction_details, "GetTransactionDetailsResponse", "GetTransactionDetailsResponse"),
 })
 
 
