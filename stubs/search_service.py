@@ -182,9 +182,9 @@ def blended_search(req):
     words = need(req, "blended")
     lines = []
     for catalog in dict.fromkeys(p["Catalog"] for p in PRODUCTS):
-        found = [p for p in PRODUCTS if p["Catalog"] == catalog and has(p, "ProductName", words)]
-        if found:
-            lines.append({"Mode": catalog, "ProductInfo": product_info(found)})
+        info = search("KeywordSearchRequest", {"keyword": words, "mode": catalog})
+        if info["Details"]:
+            lines.append({"Mode": catalog, "ProductInfo": info})
     return lines
 
 
