@@ -55,6 +55,7 @@ with open(os.path.join(os.path.dirname(os.path.abspath(__file__)), "catalog.json
     CATALOG = json.load(f)
 PRODUCTS = CATALOG["products"]
 BY_ASIN = {p["Asin"]: p for p in PRODUCTS}
+BY_EXCHANGE_ID = {l["ExchangeId"]: l for l in CATALOG["listings"]}
 CARTS = {}
 CART_LOCK = threading.Lock()
 NEXT_ID = itertools.count(1)
@@ -171,9 +172,7 @@ def similarity_search(req):
 
 def list_search(lists, field):
     def answer(req):
-        found = CATALOG[lists].get(need(req, field))
-        if found is None:
-            raise Fault("unknown %s" % field)
+        found = known(CATALOG[lists], need(req, field), field)
         return product_info([BY_ASIN[a] for a in found["asins"]], found["name"])
     return answer
 
@@ -195,8 +194,7 @@ def known(table, key, field):
 
 
 def exchange_search(req):
-    listings = {l["ExchangeId"]: l for l in CATALOG["listings"]}
-    return known(listings, need(req, "exchange_id"), "exchange_id")
+    return known(BY_EXCHANGE_ID, need(req, "exchange_id"), "exchange_id")
 
 
 def marketplace_search(req):
