@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Welririx.Tests {
     
-    // Job 12 for one operation: the async form, its Completed event and CancelAsync.
+    // The async form of one operation, its Completed event and CancelAsync.
     public class AsyncTests {
         
         private readonly AmazonSearchService service = new AmazonSearchService();

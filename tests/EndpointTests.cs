@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Welririx.Tests {
     
-    // Job 13: the endpoint comes from this program's App.config, and the default credentials
+    // The endpoint comes from this program's App.config, and the default credentials
     // follow Url only until they are set by hand.
     public class EndpointTests {
         

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Welririx.Tests {
     
-    // Jobs 8 to 11: listings, sellers, the shopping cart and transaction details, through the
+    // Listings, sellers, the shopping cart and transaction details, through the
     // proxy against the stand-in.
     public class ListingCartTests {
         

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Welririx.Tests {
     
-    // Jobs 1 to 7: the product searches, through the proxy against the stand-in's catalogue.
+    // The product searches, through the proxy against the stand-in's catalogue.
     public class SearchTests {
         
         private readonly AmazonSearchService service = new AmazonSearchService();
